@@ -308,6 +308,7 @@ namespace ClipShow
 				PlayListRemoveLeft(i);
 			}
 			m_PlayListWorkingLeft = false;
+			SongCountLeft.Text = MediaPlayerLeft.currentPlaylist.count.ToString() + " songs";
 			this.Cursor = Cursors.Default;
 		}
 
@@ -588,6 +589,7 @@ namespace ClipShow
 			if (e.Button == MouseButtons.Left && m_MoveIndexLeft != lstPlaylistLeft.SelectedIndex && lstPlaylistLeft.SelectedIndex != -1)
 			{
 				string sTempName = lstPlaylistLeft.Items[m_MoveIndexLeft].ToString();
+				int iNewIndex = lstPlaylistLeft.SelectedIndex;
 
 				//move track in play list
 				MediaPlayerLeft.currentPlaylist.moveItem(m_MoveIndexLeft, lstPlaylistLeft.SelectedIndex);
@@ -596,18 +598,18 @@ namespace ClipShow
 				lstPlaylistLeft.Items.RemoveAt(m_MoveIndexLeft);
 
 				//update list with applied moved track
-				if (m_MoveIndexLeft > lstPlaylistLeft.SelectedIndex)
+				if (m_MoveIndexLeft > iNewIndex)
 				{
-					lstPlaylistLeft.Items.Insert(lstPlaylistLeft.SelectedIndex, sTempName);
-					lstPlaylistLeft.SelectedIndex = lstPlaylistLeft.SelectedIndex - 1;
+					lstPlaylistLeft.Items.Insert(iNewIndex, sTempName);
+					lstPlaylistLeft.SelectedIndex = iNewIndex;
 
 					//fix index from new position to top
 					uTop = lstPlaylistLeft.SelectedIndex;
 				}
 				else
 				{
-					lstPlaylistLeft.Items.Insert(lstPlaylistLeft.SelectedIndex + 1, sTempName);
-					lstPlaylistLeft.SelectedIndex = lstPlaylistLeft.SelectedIndex + 1;
+					lstPlaylistLeft.Items.Insert(iNewIndex, sTempName);
+					lstPlaylistLeft.SelectedIndex = iNewIndex;
 
 					//fix index from old position to top
 					uTop = m_MoveIndexLeft;
@@ -632,6 +634,7 @@ namespace ClipShow
 			m_PlayListWorkingLeft = true;
 			PlayListRemoveLeft(TrackNumberIndex);
 			m_PlayListWorkingLeft = false;
+			SongCountLeft.Text = MediaPlayerLeft.currentPlaylist.count.ToString() + " songs";
 			
 			//Delete file
 			try
@@ -721,6 +724,7 @@ namespace ClipShow
 				m_PlayListWorkingLeft = true;
 				PlayListRemoveLeft(TrackNumberIndex);
 				m_PlayListWorkingLeft = false;
+				SongCountLeft.Text = MediaPlayerLeft.currentPlaylist.count.ToString() + " songs";
 
 				//now do the fancy move of the file
 				try
@@ -947,6 +951,7 @@ namespace ClipShow
                 PlayListRemoveRight(i);
             }
             m_PlayListWorkingRight = false;
+            SongCountRight.Text = MediaPlayerRight.currentPlaylist.count.ToString() + " songs";
             this.Cursor = Cursors.Default;
         }
 
@@ -1228,6 +1233,7 @@ namespace ClipShow
             if (e.Button == MouseButtons.Left && m_MoveIndexRight != lstPlaylistRight.SelectedIndex && lstPlaylistRight.SelectedIndex != -1)
             {
                 string sTempName = lstPlaylistRight.Items[m_MoveIndexRight].ToString();
+                int iNewIndex = lstPlaylistRight.SelectedIndex;
 
                 //move track in play list
                 MediaPlayerRight.currentPlaylist.moveItem(m_MoveIndexRight, lstPlaylistRight.SelectedIndex);
@@ -1236,18 +1242,18 @@ namespace ClipShow
                 lstPlaylistRight.Items.RemoveAt(m_MoveIndexRight);
 
                 //update list with applied moved track
-                if (m_MoveIndexRight > lstPlaylistRight.SelectedIndex)
+                if (m_MoveIndexRight > iNewIndex)
                 {
-                    lstPlaylistRight.Items.Insert(lstPlaylistRight.SelectedIndex, sTempName);
-                    lstPlaylistRight.SelectedIndex = lstPlaylistRight.SelectedIndex - 1;
+                    lstPlaylistRight.Items.Insert(iNewIndex, sTempName);
+                    lstPlaylistRight.SelectedIndex = iNewIndex;
 
                     //fix index from new position to top
                     uTop = lstPlaylistRight.SelectedIndex;
                 }
                 else
                 {
-                    lstPlaylistRight.Items.Insert(lstPlaylistRight.SelectedIndex + 1, sTempName);
-                    lstPlaylistRight.SelectedIndex = lstPlaylistRight.SelectedIndex + 1;
+                    lstPlaylistRight.Items.Insert(iNewIndex, sTempName);
+                    lstPlaylistRight.SelectedIndex = iNewIndex;
 
                     //fix index from old position to top
                     uTop = m_MoveIndexRight;
@@ -1272,6 +1278,7 @@ namespace ClipShow
             m_PlayListWorkingRight = true;
             PlayListRemoveRight(TrackNumberIndex);
             m_PlayListWorkingRight = false;
+            SongCountRight.Text = MediaPlayerRight.currentPlaylist.count.ToString() + " songs";
 
             //Delete file
             try
@@ -1361,6 +1368,7 @@ namespace ClipShow
                 m_PlayListWorkingRight = true;
                 PlayListRemoveRight(TrackNumberIndex);
                 m_PlayListWorkingRight = false;
+                SongCountRight.Text = MediaPlayerRight.currentPlaylist.count.ToString() + " songs";
 
                 //now do the fancy move of the file
                 try
