@@ -725,6 +725,7 @@ namespace ClipShow
             //
             this.lstPlaylistLeft.AllowDrop = true;
             this.lstPlaylistLeft.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.lstPlaylistLeft.BackColor = System.Drawing.SystemColors.Window;
             this.lstPlaylistLeft.FormattingEnabled = true;
             this.lstPlaylistLeft.Location = new System.Drawing.Point(1, 29);
             this.lstPlaylistLeft.Name = "lstPlaylistLeft";
@@ -1009,6 +1010,7 @@ namespace ClipShow
             //
             this.lstPlaylistRight.AllowDrop = true;
             this.lstPlaylistRight.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.lstPlaylistRight.BackColor = System.Drawing.SystemColors.Window;
             this.lstPlaylistRight.FormattingEnabled = true;
             this.lstPlaylistRight.Location = new System.Drawing.Point(1, 29);
             this.lstPlaylistRight.Name = "lstPlaylistRight";
