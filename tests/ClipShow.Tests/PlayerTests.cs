@@ -136,6 +136,7 @@ namespace ClipShow.Tests
             Assert.Equal(File.ReadAllLines(Application.StartupPath + "/groups.txt"), groups.Items.Cast<string>());
             Assert.Equal(0, groups.SelectedIndex);
         }
+
         [Fact]
         public void StartWithoutGroupsFileShowsAnErrorAndCloses()
         {
@@ -332,7 +333,12 @@ namespace ClipShow.Tests
 
             Assert.Equal(Video("bravo.mpg"), Get<AxWindowsMediaPlayer>(player, "MediaPlayer" + side).currentMedia.sourceURL);
             Assert.Equal(1, Get<ListBox>(player, "lstPlaylist" + side).SelectedIndex);
-            Assert.Equal("RAV", player.GetType().GetProperty("FindText" + side).GetValue(player));
+
+            //the text is kept for the next search
+            string kept = null;
+            OnDialog("Find Song", dialog => { kept = dialog.Controls.OfType<TextBox>().First().Text; Click(dialog, "Close"); });
+            ClickButton(player, "findMenuItem" + side);
+            Assert.Equal("RAV", kept);
         }
 
         [Theory, InlineData("Left"), InlineData("Right")]
