@@ -319,17 +319,20 @@ namespace ClipShow.Tests
             Player player = Start();
             AddVideos(player, side, "alpha.avi", "bravo.mpg", "charlie.wmv");
 
+            object[] none = null, found = null;
             OnDialog("Find Song", dialog =>
             {
                 TextBox text = dialog.Controls.OfType<TextBox>().First();
-                ListBox found = dialog.Controls.OfType<ListBox>().First();
+                ListBox list = dialog.Controls.OfType<ListBox>().First();
                 text.Text = "zulu";
-                Assert.Equal(0, found.Items.Count);
+                none = list.Items.Cast<object>().ToArray();
                 text.Text = "RAV";
-                Assert.Equal(new object[] { "bravo" }, found.Items.Cast<object>());
+                found = list.Items.Cast<object>().ToArray();
                 Click(dialog, "Play");
             });
             ClickButton(player, "findMenuItem" + side);
+            Assert.Empty(none);
+            Assert.Equal(new object[] { "bravo" }, found);
 
             Assert.Equal(Video("bravo.mpg"), Get<AxWindowsMediaPlayer>(player, "MediaPlayer" + side).currentMedia.sourceURL);
             Assert.Equal(1, Get<ListBox>(player, "lstPlaylist" + side).SelectedIndex);
@@ -364,14 +367,16 @@ namespace ClipShow.Tests
             AssertPlaylist(player, side, "alpha", "bravo");
 
             Select(player, side, 0);
+            string offered = null;
             OnDialog("Rename File", dialog =>
             {
                 TextBox value = dialog.Controls.OfType<TextBox>().First();
-                Assert.Equal("alpha", value.Text);
+                offered = value.Text;
                 value.Text = "zulu";
                 Click(dialog, "OK");
             });
             ClickButton(player, "renameMenuItem" + side);
+            Assert.Equal("alpha", offered);
             AssertPlaylist(player, side, "bravo", "zulu");
             Assert.True(File.Exists(Video("zulu.avi")));
             Assert.False(File.Exists(Video("alpha.avi")));
