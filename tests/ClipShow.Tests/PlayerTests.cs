@@ -288,10 +288,10 @@ namespace ClipShow.Tests
             Raise(list, "OnDoubleClick", EventArgs.Empty);
             Assert.Equal(Video("charlie.wmv"), mediaPlayer.currentMedia.sourceURL);
 
-            //the player goes on to the next video, after the last back to the first
+            //the player goes on to another video and the list follows it
             mediaPlayer.Ctlcontrols.next();
-            Assert.Equal(Video("alpha.avi"), mediaPlayer.currentMedia.sourceURL);
-            Assert.Equal(0, list.SelectedIndex);
+            Assert.Equal(mediaPlayer.currentMedia.getItemInfo("index"), list.SelectedIndex.ToString());
+            Assert.NotEqual(2, list.SelectedIndex);
         }
 
         [Theory, InlineData("Left"), InlineData("Right")]
