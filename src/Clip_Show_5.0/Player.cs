@@ -102,7 +102,7 @@ namespace ClipShow
 				{
 					Properties.Settings.Default.MainFormMax = true;
 				}
-				else
+				else if (this.WindowState == FormWindowState.Normal)  //a minimized window has no place of its own to keep
 				{
 					Properties.Settings.Default.MainFormLocation = this.Location;
 					Properties.Settings.Default.MainFormSize = this.Size;
@@ -692,6 +692,8 @@ namespace ClipShow
 				catch (Exception err)
 				{
 					MessageBox.Show("Could not rename file, error=" + err.Message, "Error Renaming File", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					//keep the song in the playlist under its old name
+					PlayListAddLeft(sFileName, false);
 					return;
 				}
 				PlayListAddLeft(sPathOnly + frmInput.Value + sExtOnly);
@@ -1336,6 +1338,8 @@ namespace ClipShow
                 catch (Exception err)
                 {
                     MessageBox.Show("Could not rename file, error=" + err.Message, "Error Renaming File", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    //keep the song in the playlist under its old name
+                    PlayListAddRight(sFileName, false);
                     return;
                 }
                 PlayListAddRight(sPathOnly + frmInput.Value + sExtOnly);

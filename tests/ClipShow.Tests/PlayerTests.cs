@@ -366,7 +366,16 @@ namespace ClipShow.Tests
             ClickButton(player, "renameMenuItem" + side);
             AssertPlaylist(player, side, "alpha", "bravo");
 
+            //a name already taken: the error is shown and the video stays in the list
+            File.WriteAllText(Video("yankee.avi"), "");
             Select(player, side, 0);
+            OnDialog("Rename File", dialog => { dialog.Controls.OfType<TextBox>().First().Text = "yankee"; Click(dialog, "OK"); });
+            OnDialog("Error Renaming File", dialog => Click(dialog, "OK"));
+            ClickButton(player, "renameMenuItem" + side);
+            AssertPlaylist(player, side, "bravo", "alpha");
+            Assert.True(File.Exists(Video("alpha.avi")));
+
+            Select(player, side, 1);
             string offered = null;
             OnDialog("Rename File", dialog =>
             {
