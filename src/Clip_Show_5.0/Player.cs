@@ -479,7 +479,7 @@ namespace ClipShow
 			
 			//Add it to the player
 			int n = this.MediaPlayerLeft.currentPlaylist.count;
-			WMPLib.IWMPMedia newMedia = (WMPLib.IWMPMedia)MediaPlayerLeft.newMedia((string)FileName);
+			WMPLib.IWMPMedia newMedia = MediaPlayerLeft.newMedia(FileName);
 			newMedia.setItemInfo("index", n.ToString());
 			this.MediaPlayerLeft.currentPlaylist.appendItem(newMedia);
 
@@ -1124,7 +1124,7 @@ namespace ClipShow
 
             //Add it to the player
             int n = this.MediaPlayerRight.currentPlaylist.count;
-            WMPLib.IWMPMedia newMedia = (WMPLib.IWMPMedia)MediaPlayerRight.newMedia((string)FileName);
+            WMPLib.IWMPMedia newMedia = MediaPlayerRight.newMedia(FileName);
             newMedia.setItemInfo("index", n.ToString());
             this.MediaPlayerRight.currentPlaylist.appendItem(newMedia);
 
