@@ -11,7 +11,7 @@ using Xunit;
 namespace ClipShow.Tests
 {
     /// <summary>
-    /// Each job of Clip Show, on the Left and on the Right side, driven through the Player's own controls
+    /// What Clip Show does, on the Left and on the Right side, driven through the Player's own controls
     /// </summary>
     public class PlayerTests : IDisposable
     {
