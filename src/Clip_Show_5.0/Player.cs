@@ -775,9 +775,9 @@ namespace ClipShow
 
 		private void DirSearchLeft(string sDir)
 		{
-			try
+			foreach (string d in Directory.GetDirectories(sDir))
 			{
-				foreach (string d in Directory.GetDirectories(sDir))
+				try  //an unreadable folder is skipped, its siblings are still searched
 				{
 					foreach (string f in Directory.GetFiles(d, "*.*"))
 					{
@@ -785,10 +785,10 @@ namespace ClipShow
 					}
 					DirSearchLeft(d);	// recursive call
 				}
-			}
-			catch(Exception excpt)
-			{
-				Console.WriteLine(excpt.Message);
+				catch(Exception excpt)
+				{
+					Console.WriteLine(excpt.Message);
+				}
 			}
 		}
 
@@ -1421,9 +1421,9 @@ namespace ClipShow
 
         private void DirSearchRight(string sDir)
         {
-            try
+            foreach (string d in Directory.GetDirectories(sDir))
             {
-                foreach (string d in Directory.GetDirectories(sDir))
+                try  //an unreadable folder is skipped, its siblings are still searched
                 {
                     foreach (string f in Directory.GetFiles(d, "*.*"))
                     {
@@ -1431,10 +1431,10 @@ namespace ClipShow
                     }
                     DirSearchRight(d);	// recursive call
                 }
-            }
-            catch (Exception excpt)
-            {
-                Console.WriteLine(excpt.Message);
+                catch (Exception excpt)
+                {
+                    Console.WriteLine(excpt.Message);
+                }
             }
         }
 
